@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace mshtml
 {
@@ -142,5 +143,16 @@ namespace mshtml
         public Action m_ondeactivateDelegate;
         public Action m_onfocusinDelegate;
         public Action m_onfocusoutDelegate;
+    }
+
+    /// <summary>
+    /// Connects HTMLAnchorEvents_SinkHelper sinks to an element or document.
+    /// </summary>
+    public sealed class HTMLAnchorEvents_EventProvider : EventProvider<HTMLAnchorEvents, HTMLAnchorEvents_SinkHelper>
+    {
+        public HTMLAnchorEvents_EventProvider(IConnectionPointContainer source)
+            : base(source, () => new HTMLAnchorEvents_SinkHelper(), sink => ref sink.m_dwCookie)
+        {
+        }
     }
 }

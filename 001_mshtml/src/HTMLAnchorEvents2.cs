@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace mshtml
 {
@@ -140,5 +141,16 @@ namespace mshtml
         public Func<IHTMLEventObj, bool> m_onresizestartDelegate;
         public Action<IHTMLEventObj> m_onresizeendDelegate;
         public Func<IHTMLEventObj, bool> m_onmousewheelDelegate;
+    }
+
+    /// <summary>
+    /// Connects HTMLAnchorEvents2_SinkHelper sinks to an element or document.
+    /// </summary>
+    public sealed class HTMLAnchorEvents2_EventProvider : EventProvider<HTMLAnchorEvents2, HTMLAnchorEvents2_SinkHelper>
+    {
+        public HTMLAnchorEvents2_EventProvider(IConnectionPointContainer source)
+            : base(source, () => new HTMLAnchorEvents2_SinkHelper(), sink => ref sink.m_dwCookie)
+        {
+        }
     }
 }

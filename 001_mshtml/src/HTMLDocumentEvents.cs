@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace mshtml
 {
@@ -92,5 +93,16 @@ namespace mshtml
         public Action m_ondeactivateDelegate;
         public Func<bool> m_onbeforeactivateDelegate;
         public Func<bool> m_onbeforedeactivateDelegate;
+    }
+
+    /// <summary>
+    /// Connects HTMLDocumentEvents_SinkHelper sinks to an element or document.
+    /// </summary>
+    public sealed class HTMLDocumentEvents_EventProvider : EventProvider<HTMLDocumentEvents, HTMLDocumentEvents_SinkHelper>
+    {
+        public HTMLDocumentEvents_EventProvider(IConnectionPointContainer source)
+            : base(source, () => new HTMLDocumentEvents_SinkHelper(), sink => ref sink.m_dwCookie)
+        {
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace mshtml
 {
@@ -144,5 +145,16 @@ namespace mshtml
         public Action m_onfocusinDelegate;
         public Action m_onfocusoutDelegate;
         public Action m_onloadDelegate;
+    }
+
+    /// <summary>
+    /// Connects HTMLFrameSiteEvents_SinkHelper sinks to an element or document.
+    /// </summary>
+    public sealed class HTMLFrameSiteEvents_EventProvider : EventProvider<HTMLFrameSiteEvents, HTMLFrameSiteEvents_SinkHelper>
+    {
+        public HTMLFrameSiteEvents_EventProvider(IConnectionPointContainer source)
+            : base(source, () => new HTMLFrameSiteEvents_SinkHelper(), sink => ref sink.m_dwCookie)
+        {
+        }
     }
 }

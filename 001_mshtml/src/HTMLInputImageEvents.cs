@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace mshtml
 {
@@ -148,5 +149,16 @@ namespace mshtml
         public Action m_onloadDelegate;
         public Action m_onerrorDelegate;
         public Action m_onabortDelegate;
+    }
+
+    /// <summary>
+    /// Connects HTMLInputImageEvents_SinkHelper sinks to an element or document.
+    /// </summary>
+    public sealed class HTMLInputImageEvents_EventProvider : EventProvider<HTMLInputImageEvents, HTMLInputImageEvents_SinkHelper>
+    {
+        public HTMLInputImageEvents_EventProvider(IConnectionPointContainer source)
+            : base(source, () => new HTMLInputImageEvents_SinkHelper(), sink => ref sink.m_dwCookie)
+        {
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace mshtml
 {
@@ -146,5 +147,16 @@ namespace mshtml
         public Action m_onfocusoutDelegate;
         public Action m_onloadDelegate;
         public Action m_onerrorDelegate;
+    }
+
+    /// <summary>
+    /// Connects HTMLLinkElementEvents_SinkHelper sinks to an element or document.
+    /// </summary>
+    public sealed class HTMLLinkElementEvents_EventProvider : EventProvider<HTMLLinkElementEvents, HTMLLinkElementEvents_SinkHelper>
+    {
+        public HTMLLinkElementEvents_EventProvider(IConnectionPointContainer source)
+            : base(source, () => new HTMLLinkElementEvents_SinkHelper(), sink => ref sink.m_dwCookie)
+        {
+        }
     }
 }

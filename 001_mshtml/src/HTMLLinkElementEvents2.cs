@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace mshtml
 {
@@ -144,5 +145,16 @@ namespace mshtml
         public Func<IHTMLEventObj, bool> m_onmousewheelDelegate;
         public Action<IHTMLEventObj> m_onloadDelegate;
         public Action<IHTMLEventObj> m_onerrorDelegate;
+    }
+
+    /// <summary>
+    /// Connects HTMLLinkElementEvents2_SinkHelper sinks to an element or document.
+    /// </summary>
+    public sealed class HTMLLinkElementEvents2_EventProvider : EventProvider<HTMLLinkElementEvents2, HTMLLinkElementEvents2_SinkHelper>
+    {
+        public HTMLLinkElementEvents2_EventProvider(IConnectionPointContainer source)
+            : base(source, () => new HTMLLinkElementEvents2_SinkHelper(), sink => ref sink.m_dwCookie)
+        {
+        }
     }
 }

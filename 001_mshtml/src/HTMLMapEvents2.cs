@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace mshtml
 {
@@ -140,5 +141,16 @@ namespace mshtml
         public Func<IHTMLEventObj, bool> m_onresizestartDelegate;
         public Action<IHTMLEventObj> m_onresizeendDelegate;
         public Func<IHTMLEventObj, bool> m_onmousewheelDelegate;
+    }
+
+    /// <summary>
+    /// Connects HTMLMapEvents2_SinkHelper sinks to an element or document.
+    /// </summary>
+    public sealed class HTMLMapEvents2_EventProvider : EventProvider<HTMLMapEvents2, HTMLMapEvents2_SinkHelper>
+    {
+        public HTMLMapEvents2_EventProvider(IConnectionPointContainer source)
+            : base(source, () => new HTMLMapEvents2_SinkHelper(), sink => ref sink.m_dwCookie)
+        {
+        }
     }
 }

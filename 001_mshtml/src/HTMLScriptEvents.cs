@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace mshtml
 {
@@ -144,5 +145,16 @@ namespace mshtml
         public Action m_onfocusinDelegate;
         public Action m_onfocusoutDelegate;
         public Action m_onerrorDelegate;
+    }
+
+    /// <summary>
+    /// Connects HTMLScriptEvents_SinkHelper sinks to an element or document.
+    /// </summary>
+    public sealed class HTMLScriptEvents_EventProvider : EventProvider<HTMLScriptEvents, HTMLScriptEvents_SinkHelper>
+    {
+        public HTMLScriptEvents_EventProvider(IConnectionPointContainer source)
+            : base(source, () => new HTMLScriptEvents_SinkHelper(), sink => ref sink.m_dwCookie)
+        {
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace mshtml
 {
@@ -142,5 +143,16 @@ namespace mshtml
         public Action<IHTMLEventObj> m_onresizeendDelegate;
         public Func<IHTMLEventObj, bool> m_onmousewheelDelegate;
         public Action<IHTMLEventObj> m_onerrorDelegate;
+    }
+
+    /// <summary>
+    /// Connects HTMLScriptEvents2_SinkHelper sinks to an element or document.
+    /// </summary>
+    public sealed class HTMLScriptEvents2_EventProvider : EventProvider<HTMLScriptEvents2, HTMLScriptEvents2_SinkHelper>
+    {
+        public HTMLScriptEvents2_EventProvider(IConnectionPointContainer source)
+            : base(source, () => new HTMLScriptEvents2_SinkHelper(), sink => ref sink.m_dwCookie)
+        {
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace mshtml
 {
@@ -144,5 +145,16 @@ namespace mshtml
         public Action m_onfocusinDelegate;
         public Action m_onfocusoutDelegate;
         public Action m_onchangeDelegate;
+    }
+
+    /// <summary>
+    /// Connects HTMLSelectElementEvents_SinkHelper sinks to an element or document.
+    /// </summary>
+    public sealed class HTMLSelectElementEvents_EventProvider : EventProvider<HTMLSelectElementEvents, HTMLSelectElementEvents_SinkHelper>
+    {
+        public HTMLSelectElementEvents_EventProvider(IConnectionPointContainer source)
+            : base(source, () => new HTMLSelectElementEvents_SinkHelper(), sink => ref sink.m_dwCookie)
+        {
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace mshtml
 {
@@ -146,5 +147,16 @@ namespace mshtml
         public Action m_onfocusoutDelegate;
         public Action m_onloadDelegate;
         public Action m_onerrorDelegate;
+    }
+
+    /// <summary>
+    /// Connects HTMLStyleElementEvents_SinkHelper sinks to an element or document.
+    /// </summary>
+    public sealed class HTMLStyleElementEvents_EventProvider : EventProvider<HTMLStyleElementEvents, HTMLStyleElementEvents_SinkHelper>
+    {
+        public HTMLStyleElementEvents_EventProvider(IConnectionPointContainer source)
+            : base(source, () => new HTMLStyleElementEvents_SinkHelper(), sink => ref sink.m_dwCookie)
+        {
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace mshtml
 {
@@ -144,5 +145,16 @@ namespace mshtml
         public Func<IHTMLEventObj, bool> m_onmousewheelDelegate;
         public Action<IHTMLEventObj> m_onchangeDelegate;
         public Action<IHTMLEventObj> m_onselectDelegate;
+    }
+
+    /// <summary>
+    /// Connects HTMLTextContainerEvents2_SinkHelper sinks to an element or document.
+    /// </summary>
+    public sealed class HTMLTextContainerEvents2_EventProvider : EventProvider<HTMLTextContainerEvents2, HTMLTextContainerEvents2_SinkHelper>
+    {
+        public HTMLTextContainerEvents2_EventProvider(IConnectionPointContainer source)
+            : base(source, () => new HTMLTextContainerEvents2_SinkHelper(), sink => ref sink.m_dwCookie)
+        {
+        }
     }
 }

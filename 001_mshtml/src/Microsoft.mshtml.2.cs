@@ -680,7 +680,7 @@ namespace mshtml
         /// </summary>
         internal HTMLLinkElementEvents2_SinkHelper()
         {
-            // m_dwCookie starts at zero here and is not changed anywhere in the code shown.
+            // m_dwCookie starts at zero here; the provider that connects the sink stores its cookie.
             this.m_dwCookie = 0;
             // Every handler field is set to null, one per event method, so each event method
             // starts with no handler.
