@@ -13,15 +13,13 @@ namespace mshtml
         /// </summary>
         public bool onhelp()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_onhelpDelegate != null))
+            if (m_onhelpDelegate != null)
             {
                 // Only the handler stored in this slot is called, and its result is passed back as
                 // is. An exception it throws is not caught here.
-                functionReturnValue = m_onhelpDelegate();
+                return m_onhelpDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         /// <summary>
@@ -31,35 +29,29 @@ namespace mshtml
         /// </summary>
         public bool onclick()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_onclickDelegate != null))
+            if (m_onclickDelegate != null)
             {
-                functionReturnValue = m_onclickDelegate();
+                return m_onclickDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public bool ondblclick()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_ondblclickDelegate != null))
+            if (m_ondblclickDelegate != null)
             {
-                functionReturnValue = m_ondblclickDelegate();
+                return m_ondblclickDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public bool onkeypress()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_onkeypressDelegate != null))
+            if (m_onkeypressDelegate != null)
             {
-                functionReturnValue = m_onkeypressDelegate();
+                return m_onkeypressDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         /// <summary>
@@ -68,7 +60,7 @@ namespace mshtml
         /// </summary>
         public void onkeydown()
         {
-            if ((m_onkeydownDelegate != null))
+            if (m_onkeydownDelegate != null)
             {
                 // The handler runs at most once per event. Nothing is queued or kept for later
                 // when no handler is present.
@@ -79,7 +71,7 @@ namespace mshtml
 
         public void onkeyup()
         {
-            if ((m_onkeyupDelegate != null))
+            if (m_onkeyupDelegate != null)
             {
                 m_onkeyupDelegate();
                 return;
@@ -88,7 +80,7 @@ namespace mshtml
 
         public void onmouseout()
         {
-            if ((m_onmouseoutDelegate != null))
+            if (m_onmouseoutDelegate != null)
             {
                 m_onmouseoutDelegate();
                 return;
@@ -97,7 +89,7 @@ namespace mshtml
 
         public void onmouseover()
         {
-            if ((m_onmouseoverDelegate != null))
+            if (m_onmouseoverDelegate != null)
             {
                 m_onmouseoverDelegate();
                 return;
@@ -106,7 +98,7 @@ namespace mshtml
 
         public void onmousemove()
         {
-            if ((m_onmousemoveDelegate != null))
+            if (m_onmousemoveDelegate != null)
             {
                 m_onmousemoveDelegate();
                 return;
@@ -115,7 +107,7 @@ namespace mshtml
 
         public void onmousedown()
         {
-            if ((m_onmousedownDelegate != null))
+            if (m_onmousedownDelegate != null)
             {
                 m_onmousedownDelegate();
                 return;
@@ -124,7 +116,7 @@ namespace mshtml
 
         public void onmouseup()
         {
-            if ((m_onmouseupDelegate != null))
+            if (m_onmouseupDelegate != null)
             {
                 m_onmouseupDelegate();
                 return;
@@ -137,18 +129,16 @@ namespace mshtml
         /// </summary>
         public bool onselectstart()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_onselectstartDelegate != null))
+            if (m_onselectstartDelegate != null)
             {
-                functionReturnValue = m_onselectstartDelegate();
+                return m_onselectstartDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public void onfilterchange()
         {
-            if ((m_onfilterchangeDelegate != null))
+            if (m_onfilterchangeDelegate != null)
             {
                 m_onfilterchangeDelegate();
                 return;
@@ -161,13 +151,11 @@ namespace mshtml
         /// </summary>
         public bool ondragstart()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_ondragstartDelegate != null))
+            if (m_ondragstartDelegate != null)
             {
-                functionReturnValue = m_ondragstartDelegate();
+                return m_ondragstartDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         /// <summary>
@@ -175,13 +163,11 @@ namespace mshtml
         /// </summary>
         public bool onbeforeupdate()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_onbeforeupdateDelegate != null))
+            if (m_onbeforeupdateDelegate != null)
             {
-                functionReturnValue = m_onbeforeupdateDelegate();
+                return m_onbeforeupdateDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         /// <summary>
@@ -190,7 +176,7 @@ namespace mshtml
         /// </summary>
         public void onafterupdate()
         {
-            if ((m_onafterupdateDelegate != null))
+            if (m_onafterupdateDelegate != null)
             {
                 m_onafterupdateDelegate();
                 return;
@@ -202,13 +188,11 @@ namespace mshtml
         /// </summary>
         public bool onerrorupdate()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_onerrorupdateDelegate != null))
+            if (m_onerrorupdateDelegate != null)
             {
-                functionReturnValue = m_onerrorupdateDelegate();
+                return m_onerrorupdateDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         /// <summary>
@@ -216,18 +200,16 @@ namespace mshtml
         /// </summary>
         public bool onrowexit()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_onrowexitDelegate != null))
+            if (m_onrowexitDelegate != null)
             {
-                functionReturnValue = m_onrowexitDelegate();
+                return m_onrowexitDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public void onrowenter()
         {
-            if ((m_onrowenterDelegate != null))
+            if (m_onrowenterDelegate != null)
             {
                 m_onrowenterDelegate();
                 return;
@@ -240,7 +222,7 @@ namespace mshtml
         /// </summary>
         public void ondatasetchanged()
         {
-            if ((m_ondatasetchangedDelegate != null))
+            if (m_ondatasetchangedDelegate != null)
             {
                 m_ondatasetchangedDelegate();
                 return;
@@ -249,7 +231,7 @@ namespace mshtml
 
         public void ondataavailable()
         {
-            if ((m_ondataavailableDelegate != null))
+            if (m_ondataavailableDelegate != null)
             {
                 m_ondataavailableDelegate();
                 return;
@@ -258,7 +240,7 @@ namespace mshtml
 
         public void ondatasetcomplete()
         {
-            if ((m_ondatasetcompleteDelegate != null))
+            if (m_ondatasetcompleteDelegate != null)
             {
                 m_ondatasetcompleteDelegate();
                 return;
@@ -267,7 +249,7 @@ namespace mshtml
 
         public void onlosecapture()
         {
-            if ((m_onlosecaptureDelegate != null))
+            if (m_onlosecaptureDelegate != null)
             {
                 m_onlosecaptureDelegate();
                 return;
@@ -280,7 +262,7 @@ namespace mshtml
         /// </summary>
         public void onpropertychange()
         {
-            if ((m_onpropertychangeDelegate != null))
+            if (m_onpropertychangeDelegate != null)
             {
                 m_onpropertychangeDelegate();
                 return;
@@ -289,7 +271,7 @@ namespace mshtml
 
         public void onscroll()
         {
-            if ((m_onscrollDelegate != null))
+            if (m_onscrollDelegate != null)
             {
                 m_onscrollDelegate();
                 return;
@@ -302,7 +284,7 @@ namespace mshtml
         /// </summary>
         public void onfocus()
         {
-            if ((m_onfocusDelegate != null))
+            if (m_onfocusDelegate != null)
             {
                 m_onfocusDelegate();
                 return;
@@ -311,7 +293,7 @@ namespace mshtml
 
         public void onblur()
         {
-            if ((m_onblurDelegate != null))
+            if (m_onblurDelegate != null)
             {
                 m_onblurDelegate();
                 return;
@@ -320,7 +302,7 @@ namespace mshtml
 
         public void onresize()
         {
-            if ((m_onresizeDelegate != null))
+            if (m_onresizeDelegate != null)
             {
                 m_onresizeDelegate();
                 return;
@@ -332,13 +314,11 @@ namespace mshtml
         /// </summary>
         public bool ondrag()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_ondragDelegate != null))
+            if (m_ondragDelegate != null)
             {
-                functionReturnValue = m_ondragDelegate();
+                return m_ondragDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         /// <summary>
@@ -347,7 +327,7 @@ namespace mshtml
         /// </summary>
         public void ondragend()
         {
-            if ((m_ondragendDelegate != null))
+            if (m_ondragendDelegate != null)
             {
                 m_ondragendDelegate();
                 return;
@@ -360,29 +340,25 @@ namespace mshtml
         /// </summary>
         public bool ondragenter()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_ondragenterDelegate != null))
+            if (m_ondragenterDelegate != null)
             {
-                functionReturnValue = m_ondragenterDelegate();
+                return m_ondragenterDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public bool ondragover()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_ondragoverDelegate != null))
+            if (m_ondragoverDelegate != null)
             {
-                functionReturnValue = m_ondragoverDelegate();
+                return m_ondragoverDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public void ondragleave()
         {
-            if ((m_ondragleaveDelegate != null))
+            if (m_ondragleaveDelegate != null)
             {
                 m_ondragleaveDelegate();
                 return;
@@ -394,13 +370,11 @@ namespace mshtml
         /// </summary>
         public bool ondrop()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_ondropDelegate != null))
+            if (m_ondropDelegate != null)
             {
-                functionReturnValue = m_ondropDelegate();
+                return m_ondropDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         /// <summary>
@@ -409,68 +383,56 @@ namespace mshtml
         /// </summary>
         public bool onbeforecut()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_onbeforecutDelegate != null))
+            if (m_onbeforecutDelegate != null)
             {
-                functionReturnValue = m_onbeforecutDelegate();
+                return m_onbeforecutDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public bool oncut()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_oncutDelegate != null))
+            if (m_oncutDelegate != null)
             {
-                functionReturnValue = m_oncutDelegate();
+                return m_oncutDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public bool onbeforecopy()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_onbeforecopyDelegate != null))
+            if (m_onbeforecopyDelegate != null)
             {
-                functionReturnValue = m_onbeforecopyDelegate();
+                return m_onbeforecopyDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public bool oncopy()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_oncopyDelegate != null))
+            if (m_oncopyDelegate != null)
             {
-                functionReturnValue = m_oncopyDelegate();
+                return m_oncopyDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public bool onbeforepaste()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_onbeforepasteDelegate != null))
+            if (m_onbeforepasteDelegate != null)
             {
-                functionReturnValue = m_onbeforepasteDelegate();
+                return m_onbeforepasteDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public bool onpaste()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_onpasteDelegate != null))
+            if (m_onpasteDelegate != null)
             {
-                functionReturnValue = m_onpasteDelegate();
+                return m_onpasteDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         /// <summary>
@@ -478,18 +440,16 @@ namespace mshtml
         /// </summary>
         public bool oncontextmenu()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_oncontextmenuDelegate != null))
+            if (m_oncontextmenuDelegate != null)
             {
-                functionReturnValue = m_oncontextmenuDelegate();
+                return m_oncontextmenuDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public void onrowsdelete()
         {
-            if ((m_onrowsdeleteDelegate != null))
+            if (m_onrowsdeleteDelegate != null)
             {
                 m_onrowsdeleteDelegate();
                 return;
@@ -498,7 +458,7 @@ namespace mshtml
 
         public void onrowsinserted()
         {
-            if ((m_onrowsinsertedDelegate != null))
+            if (m_onrowsinsertedDelegate != null)
             {
                 m_onrowsinsertedDelegate();
                 return;
@@ -507,7 +467,7 @@ namespace mshtml
 
         public void oncellchange()
         {
-            if ((m_oncellchangeDelegate != null))
+            if (m_oncellchangeDelegate != null)
             {
                 m_oncellchangeDelegate();
                 return;
@@ -519,7 +479,7 @@ namespace mshtml
         /// </summary>
         public void onreadystatechange()
         {
-            if ((m_onreadystatechangeDelegate != null))
+            if (m_onreadystatechangeDelegate != null)
             {
                 m_onreadystatechangeDelegate();
                 return;
@@ -528,7 +488,7 @@ namespace mshtml
 
         public void onbeforeeditfocus()
         {
-            if ((m_onbeforeeditfocusDelegate != null))
+            if (m_onbeforeeditfocusDelegate != null)
             {
                 m_onbeforeeditfocusDelegate();
                 return;
@@ -537,7 +497,7 @@ namespace mshtml
 
         public void onlayoutcomplete()
         {
-            if ((m_onlayoutcompleteDelegate != null))
+            if (m_onlayoutcompleteDelegate != null)
             {
                 m_onlayoutcompleteDelegate();
                 return;
@@ -546,7 +506,7 @@ namespace mshtml
 
         public void onpage()
         {
-            if ((m_onpageDelegate != null))
+            if (m_onpageDelegate != null)
             {
                 m_onpageDelegate();
                 return;
@@ -559,29 +519,25 @@ namespace mshtml
         /// </summary>
         public bool onbeforedeactivate()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_onbeforedeactivateDelegate != null))
+            if (m_onbeforedeactivateDelegate != null)
             {
-                functionReturnValue = m_onbeforedeactivateDelegate();
+                return m_onbeforedeactivateDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public bool onbeforeactivate()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_onbeforeactivateDelegate != null))
+            if (m_onbeforeactivateDelegate != null)
             {
-                functionReturnValue = m_onbeforeactivateDelegate();
+                return m_onbeforeactivateDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public void onmove()
         {
-            if ((m_onmoveDelegate != null))
+            if (m_onmoveDelegate != null)
             {
                 m_onmoveDelegate();
                 return;
@@ -594,29 +550,25 @@ namespace mshtml
         /// </summary>
         public bool oncontrolselect()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_oncontrolselectDelegate != null))
+            if (m_oncontrolselectDelegate != null)
             {
-                functionReturnValue = m_oncontrolselectDelegate();
+                return m_oncontrolselectDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public bool onmovestart()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_onmovestartDelegate != null))
+            if (m_onmovestartDelegate != null)
             {
-                functionReturnValue = m_onmovestartDelegate();
+                return m_onmovestartDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public void onmoveend()
         {
-            if ((m_onmoveendDelegate != null))
+            if (m_onmoveendDelegate != null)
             {
                 m_onmoveendDelegate();
                 return;
@@ -625,18 +577,16 @@ namespace mshtml
 
         public bool onresizestart()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_onresizestartDelegate != null))
+            if (m_onresizestartDelegate != null)
             {
-                functionReturnValue = m_onresizestartDelegate();
+                return m_onresizestartDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public void onresizeend()
         {
-            if ((m_onresizeendDelegate != null))
+            if (m_onresizeendDelegate != null)
             {
                 m_onresizeendDelegate();
                 return;
@@ -649,7 +599,7 @@ namespace mshtml
         /// </summary>
         public void onmouseenter()
         {
-            if ((m_onmouseenterDelegate != null))
+            if (m_onmouseenterDelegate != null)
             {
                 m_onmouseenterDelegate();
                 return;
@@ -658,7 +608,7 @@ namespace mshtml
 
         public void onmouseleave()
         {
-            if ((m_onmouseleaveDelegate != null))
+            if (m_onmouseleaveDelegate != null)
             {
                 m_onmouseleaveDelegate();
                 return;
@@ -671,18 +621,16 @@ namespace mshtml
         /// </summary>
         public bool onmousewheel()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
-            if ((m_onmousewheelDelegate != null))
+            if (m_onmousewheelDelegate != null)
             {
-                functionReturnValue = m_onmousewheelDelegate();
+                return m_onmousewheelDelegate();
             }
-            return functionReturnValue;
+            return false;
         }
 
         public void onactivate()
         {
-            if ((m_onactivateDelegate != null))
+            if (m_onactivateDelegate != null)
             {
                 m_onactivateDelegate();
                 return;
@@ -691,7 +639,7 @@ namespace mshtml
 
         public void ondeactivate()
         {
-            if ((m_ondeactivateDelegate != null))
+            if (m_ondeactivateDelegate != null)
             {
                 m_ondeactivateDelegate();
                 return;
@@ -700,7 +648,7 @@ namespace mshtml
 
         public void onfocusin()
         {
-            if ((m_onfocusinDelegate != null))
+            if (m_onfocusinDelegate != null)
             {
                 m_onfocusinDelegate();
                 return;
@@ -709,7 +657,7 @@ namespace mshtml
 
         public void onfocusout()
         {
-            if ((m_onfocusoutDelegate != null))
+            if (m_onfocusoutDelegate != null)
             {
                 m_onfocusoutDelegate();
                 return;

@@ -18,7 +18,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
             // the default action should go ahead. With no handler the method answers false, so an
             // unsubscribed event never approves the default action. Changing this default would
             // change page behaviour for every client that did not subscribe to this event.
-            if ((null != m_onhelpDelegate)) {
+            if (null != m_onhelpDelegate) {
                 // The handler's answer is returned unchanged. A single handler decides the
                 // outcome, and nothing here combines or overrides its result.
                 return m_onhelpDelegate();
@@ -34,7 +34,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     public bool onclick() {
             // The result follows the same rule as onhelp: the handler's bool is passed back to the
             // page, or false when no client subscribed.
-            if ((null != m_onclickDelegate)) {
+            if (null != m_onclickDelegate) {
                 return m_onclickDelegate();
             }
         return false;
@@ -44,7 +44,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_ondblclickDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public bool ondblclick() {
-            if ((null != m_ondblclickDelegate)) {
+            if (null != m_ondblclickDelegate) {
                 return m_ondblclickDelegate();
             }
         return false;
@@ -54,7 +54,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onkeypressDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public bool onkeypress() {
-            if ((null != m_onkeypressDelegate)) {
+            if (null != m_onkeypressDelegate) {
                 return m_onkeypressDelegate();
             }
         return false;
@@ -67,7 +67,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
             // Void methods give the page no answer, so the only effect of a missing handler is
             // that nothing runs. The early return inside the branch has no effect beyond ending
             // the method.
-            if ((null != m_onkeydownDelegate)) {
+            if (null != m_onkeydownDelegate) {
                 m_onkeydownDelegate();
                 return;
             }
@@ -77,7 +77,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onkeyupDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onkeyup() {
-            if ((null != m_onkeyupDelegate)) {
+            if (null != m_onkeyupDelegate) {
                 m_onkeyupDelegate();
                 return;
             }
@@ -87,7 +87,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onmouseoutDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onmouseout() {
-            if ((null != m_onmouseoutDelegate)) {
+            if (null != m_onmouseoutDelegate) {
                 m_onmouseoutDelegate();
                 return;
             }
@@ -97,7 +97,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onmouseoverDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onmouseover() {
-            if ((null != m_onmouseoverDelegate)) {
+            if (null != m_onmouseoverDelegate) {
                 m_onmouseoverDelegate();
                 return;
             }
@@ -107,7 +107,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onmousemoveDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onmousemove() {
-            if ((null != m_onmousemoveDelegate)) {
+            if (null != m_onmousemoveDelegate) {
                 m_onmousemoveDelegate();
                 return;
             }
@@ -117,7 +117,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onmousedownDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onmousedown() {
-            if ((null != m_onmousedownDelegate)) {
+            if (null != m_onmousedownDelegate) {
                 m_onmousedownDelegate();
                 return;
             }
@@ -127,7 +127,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onmouseupDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onmouseup() {
-            if ((null != m_onmouseupDelegate)) {
+            if (null != m_onmouseupDelegate) {
                 m_onmouseupDelegate();
                 return;
             }
@@ -139,7 +139,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     public bool onselectstart() {
             // This notification is one the page lets a handler cancel. Returning false when
             // unsubscribed means the default is treated as declined, not allowed.
-            if ((null != m_onselectstartDelegate)) {
+            if (null != m_onselectstartDelegate) {
                 return m_onselectstartDelegate();
             }
         return false;
@@ -149,7 +149,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onfilterchangeDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onfilterchange() {
-            if ((null != m_onfilterchangeDelegate)) {
+            if (null != m_onfilterchangeDelegate) {
                 m_onfilterchangeDelegate();
                 return;
             }
@@ -161,7 +161,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     public bool ondragstart() {
             // Drag-start follows the bool rule, so without a handler the page receives false as
             // its answer.
-            if ((null != m_ondragstartDelegate)) {
+            if (null != m_ondragstartDelegate) {
                 return m_ondragstartDelegate();
             }
         return false;
@@ -173,7 +173,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     public bool onbeforeupdate() {
             // Before-update, error-update and row-exit return the handler's answer, while the
             // matching after and enter notifications are void.
-            if ((null != m_onbeforeupdateDelegate)) {
+            if (null != m_onbeforeupdateDelegate) {
                 return m_onbeforeupdateDelegate();
             }
         return false;
@@ -183,7 +183,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onafterupdateDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onafterupdate() {
-            if ((null != m_onafterupdateDelegate)) {
+            if (null != m_onafterupdateDelegate) {
                 m_onafterupdateDelegate();
                 return;
             }
@@ -193,7 +193,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onerrorupdateDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public bool onerrorupdate() {
-            if ((null != m_onerrorupdateDelegate)) {
+            if (null != m_onerrorupdateDelegate) {
                 return m_onerrorupdateDelegate();
             }
         return false;
@@ -203,7 +203,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onrowexitDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public bool onrowexit() {
-            if ((null != m_onrowexitDelegate)) {
+            if (null != m_onrowexitDelegate) {
                 return m_onrowexitDelegate();
             }
         return false;
@@ -213,7 +213,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onrowenterDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onrowenter() {
-            if ((null != m_onrowenterDelegate)) {
+            if (null != m_onrowenterDelegate) {
                 m_onrowenterDelegate();
                 return;
             }
@@ -223,7 +223,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_ondatasetchangedDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void ondatasetchanged() {
-            if ((null != m_ondatasetchangedDelegate)) {
+            if (null != m_ondatasetchangedDelegate) {
                 m_ondatasetchangedDelegate();
                 return;
             }
@@ -233,7 +233,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_ondataavailableDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void ondataavailable() {
-            if ((null != m_ondataavailableDelegate)) {
+            if (null != m_ondataavailableDelegate) {
                 m_ondataavailableDelegate();
                 return;
             }
@@ -243,7 +243,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_ondatasetcompleteDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void ondatasetcomplete() {
-            if ((null != m_ondatasetcompleteDelegate)) {
+            if (null != m_ondatasetcompleteDelegate) {
                 m_ondatasetcompleteDelegate();
                 return;
             }
@@ -253,7 +253,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onlosecaptureDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onlosecapture() {
-            if ((null != m_onlosecaptureDelegate)) {
+            if (null != m_onlosecaptureDelegate) {
                 m_onlosecaptureDelegate();
                 return;
             }
@@ -263,7 +263,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onpropertychangeDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onpropertychange() {
-            if ((null != m_onpropertychangeDelegate)) {
+            if (null != m_onpropertychangeDelegate) {
                 m_onpropertychangeDelegate();
                 return;
             }
@@ -273,7 +273,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onscrollDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onscroll() {
-            if ((null != m_onscrollDelegate)) {
+            if (null != m_onscrollDelegate) {
                 m_onscrollDelegate();
                 return;
             }
@@ -283,7 +283,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onfocusDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onfocus() {
-            if ((null != m_onfocusDelegate)) {
+            if (null != m_onfocusDelegate) {
                 m_onfocusDelegate();
                 return;
             }
@@ -293,7 +293,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onblurDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onblur() {
-            if ((null != m_onblurDelegate)) {
+            if (null != m_onblurDelegate) {
                 m_onblurDelegate();
                 return;
             }
@@ -303,7 +303,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onresizeDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onresize() {
-            if ((null != m_onresizeDelegate)) {
+            if (null != m_onresizeDelegate) {
                 m_onresizeDelegate();
                 return;
             }
@@ -316,7 +316,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
             // Drag, drag-enter, drag-over and drop each return the handler's answer, or false with
             // no handler. Each is decided on its own, so a handler on one of them does not affect
             // the others.
-            if ((null != m_ondragDelegate)) {
+            if (null != m_ondragDelegate) {
                 return m_ondragDelegate();
             }
         return false;
@@ -326,7 +326,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_ondragendDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void ondragend() {
-            if ((null != m_ondragendDelegate)) {
+            if (null != m_ondragendDelegate) {
                 m_ondragendDelegate();
                 return;
             }
@@ -336,7 +336,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_ondragenterDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public bool ondragenter() {
-            if ((null != m_ondragenterDelegate)) {
+            if (null != m_ondragenterDelegate) {
                 return m_ondragenterDelegate();
             }
         return false;
@@ -346,7 +346,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_ondragoverDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public bool ondragover() {
-            if ((null != m_ondragoverDelegate)) {
+            if (null != m_ondragoverDelegate) {
                 return m_ondragoverDelegate();
             }
         return false;
@@ -356,7 +356,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_ondragleaveDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void ondragleave() {
-            if ((null != m_ondragleaveDelegate)) {
+            if (null != m_ondragleaveDelegate) {
                 m_ondragleaveDelegate();
                 return;
             }
@@ -366,7 +366,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_ondropDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public bool ondrop() {
-            if ((null != m_ondropDelegate)) {
+            if (null != m_ondropDelegate) {
                 return m_ondropDelegate();
             }
         return false;
@@ -378,7 +378,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     public bool onbeforecut() {
             // Cut, copy and paste, and the before-variants that come ahead of them, all report the
             // handler's answer, or false when nothing is subscribed.
-            if ((null != m_onbeforecutDelegate)) {
+            if (null != m_onbeforecutDelegate) {
                 return m_onbeforecutDelegate();
             }
         return false;
@@ -388,7 +388,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_oncutDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public bool oncut() {
-            if ((null != m_oncutDelegate)) {
+            if (null != m_oncutDelegate) {
                 return m_oncutDelegate();
             }
         return false;
@@ -398,7 +398,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onbeforecopyDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public bool onbeforecopy() {
-            if ((null != m_onbeforecopyDelegate)) {
+            if (null != m_onbeforecopyDelegate) {
                 return m_onbeforecopyDelegate();
             }
         return false;
@@ -408,7 +408,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_oncopyDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public bool oncopy() {
-            if ((null != m_oncopyDelegate)) {
+            if (null != m_oncopyDelegate) {
                 return m_oncopyDelegate();
             }
         return false;
@@ -418,7 +418,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onbeforepasteDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public bool onbeforepaste() {
-            if ((null != m_onbeforepasteDelegate)) {
+            if (null != m_onbeforepasteDelegate) {
                 return m_onbeforepasteDelegate();
             }
         return false;
@@ -428,7 +428,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onpasteDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public bool onpaste() {
-            if ((null != m_onpasteDelegate)) {
+            if (null != m_onpasteDelegate) {
                 return m_onpasteDelegate();
             }
         return false;
@@ -439,7 +439,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// </summary>
     public bool oncontextmenu() {
             // Context-menu follows the same rule: false when no handler is subscribed.
-            if ((null != m_oncontextmenuDelegate)) {
+            if (null != m_oncontextmenuDelegate) {
                 return m_oncontextmenuDelegate();
             }
         return false;
@@ -449,7 +449,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onrowsdeleteDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onrowsdelete() {
-            if ((null != m_onrowsdeleteDelegate)) {
+            if (null != m_onrowsdeleteDelegate) {
                 m_onrowsdeleteDelegate();
                 return;
             }
@@ -459,7 +459,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onrowsinsertedDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onrowsinserted() {
-            if ((null != m_onrowsinsertedDelegate)) {
+            if (null != m_onrowsinsertedDelegate) {
                 m_onrowsinsertedDelegate();
                 return;
             }
@@ -469,7 +469,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_oncellchangeDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void oncellchange() {
-            if ((null != m_oncellchangeDelegate)) {
+            if (null != m_oncellchangeDelegate) {
                 m_oncellchangeDelegate();
                 return;
             }
@@ -479,7 +479,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onreadystatechangeDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onreadystatechange() {
-            if ((null != m_onreadystatechangeDelegate)) {
+            if (null != m_onreadystatechangeDelegate) {
                 m_onreadystatechangeDelegate();
                 return;
             }
@@ -489,7 +489,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onbeforeeditfocusDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onbeforeeditfocus() {
-            if ((null != m_onbeforeeditfocusDelegate)) {
+            if (null != m_onbeforeeditfocusDelegate) {
                 m_onbeforeeditfocusDelegate();
                 return;
             }
@@ -499,7 +499,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onlayoutcompleteDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onlayoutcomplete() {
-            if ((null != m_onlayoutcompleteDelegate)) {
+            if (null != m_onlayoutcompleteDelegate) {
                 m_onlayoutcompleteDelegate();
                 return;
             }
@@ -509,7 +509,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onpageDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onpage() {
-            if ((null != m_onpageDelegate)) {
+            if (null != m_onpageDelegate) {
                 m_onpageDelegate();
                 return;
             }
@@ -521,7 +521,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     public bool onbeforedeactivate() {
             // The before-activate and before-deactivate methods let a handler answer ahead of the
             // focus change. With none subscribed the answer is false.
-            if ((null != m_onbeforedeactivateDelegate)) {
+            if (null != m_onbeforedeactivateDelegate) {
                 return m_onbeforedeactivateDelegate();
             }
         return false;
@@ -531,7 +531,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onbeforeactivateDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public bool onbeforeactivate() {
-            if ((null != m_onbeforeactivateDelegate)) {
+            if (null != m_onbeforeactivateDelegate) {
                 return m_onbeforeactivateDelegate();
             }
         return false;
@@ -541,7 +541,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onmoveDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onmove() {
-            if ((null != m_onmoveDelegate)) {
+            if (null != m_onmoveDelegate) {
                 m_onmoveDelegate();
                 return;
             }
@@ -553,7 +553,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     public bool oncontrolselect() {
             // Control-select, move-start and resize-start return the handler's answer, or false
             // when empty. The matching end notifications are void and return nothing.
-            if ((null != m_oncontrolselectDelegate)) {
+            if (null != m_oncontrolselectDelegate) {
                 return m_oncontrolselectDelegate();
             }
         return false;
@@ -563,7 +563,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onmovestartDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public bool onmovestart() {
-            if ((null != m_onmovestartDelegate)) {
+            if (null != m_onmovestartDelegate) {
                 return m_onmovestartDelegate();
             }
         return false;
@@ -573,7 +573,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onmoveendDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onmoveend() {
-            if ((null != m_onmoveendDelegate)) {
+            if (null != m_onmoveendDelegate) {
                 m_onmoveendDelegate();
                 return;
             }
@@ -583,7 +583,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onresizestartDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public bool onresizestart() {
-            if ((null != m_onresizestartDelegate)) {
+            if (null != m_onresizestartDelegate) {
                 return m_onresizestartDelegate();
             }
         return false;
@@ -593,7 +593,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onresizeendDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onresizeend() {
-            if ((null != m_onresizeendDelegate)) {
+            if (null != m_onresizeendDelegate) {
                 m_onresizeendDelegate();
                 return;
             }
@@ -603,7 +603,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onmouseenterDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onmouseenter() {
-            if ((null != m_onmouseenterDelegate)) {
+            if (null != m_onmouseenterDelegate) {
                 m_onmouseenterDelegate();
                 return;
             }
@@ -613,7 +613,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onmouseleaveDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onmouseleave() {
-            if ((null != m_onmouseleaveDelegate)) {
+            if (null != m_onmouseleaveDelegate) {
                 m_onmouseleaveDelegate();
                 return;
             }
@@ -625,7 +625,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     public bool onmousewheel() {
             // Mouse-wheel is the only mouse notification here that returns an answer. The other
             // mouse methods are void.
-            if ((null != m_onmousewheelDelegate)) {
+            if (null != m_onmousewheelDelegate) {
                 return m_onmousewheelDelegate();
             }
         return false;
@@ -635,7 +635,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onactivateDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onactivate() {
-            if ((null != m_onactivateDelegate)) {
+            if (null != m_onactivateDelegate) {
                 m_onactivateDelegate();
                 return;
             }
@@ -645,7 +645,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_ondeactivateDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void ondeactivate() {
-            if ((null != m_ondeactivateDelegate)) {
+            if (null != m_ondeactivateDelegate) {
                 m_ondeactivateDelegate();
                 return;
             }
@@ -655,7 +655,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onfocusinDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onfocusin() {
-            if ((null != m_onfocusinDelegate)) {
+            if (null != m_onfocusinDelegate) {
                 m_onfocusinDelegate();
                 return;
             }
@@ -665,7 +665,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onfocusoutDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onfocusout() {
-            if ((null != m_onfocusoutDelegate)) {
+            if (null != m_onfocusoutDelegate) {
                 m_onfocusoutDelegate();
                 return;
             }
@@ -675,7 +675,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onloadDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onload() {
-            if ((null != m_onloadDelegate)) {
+            if (null != m_onloadDelegate) {
                 m_onloadDelegate();
                 return;
             }
@@ -685,7 +685,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onerrorDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onerror() {
-            if ((null != m_onerrorDelegate)) {
+            if (null != m_onerrorDelegate) {
                 m_onerrorDelegate();
                 return;
             }
@@ -695,7 +695,7 @@ public sealed partial class HTMLInputImageEvents_SinkHelper {
     /// Event m_onabortDelegate will be initialized if and only if a client registered for this event.
     /// </summary>
     public void onabort() {
-            if ((null != m_onabortDelegate)) {
+            if (null != m_onabortDelegate) {
                 m_onabortDelegate();
                 return;
             }
