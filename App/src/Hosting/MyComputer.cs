@@ -7,7 +7,7 @@ namespace App.Hosting
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
-        public MyComputer() : base()
+        public MyComputer()
         {
         }
     }

@@ -10,13 +10,7 @@ namespace App.Startup
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static void Main(string[] args)
         {
-            try
-            {
-                System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(UseCompatibleTextRendering);
-            }
-            finally
-            {
-            }
+            System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(UseCompatibleTextRendering);
 
             App.My.MyProject.Application.Run(args);
         }
@@ -25,7 +19,7 @@ namespace App.Startup
         [System.Diagnostics.DebuggerStepThrough()]
         protected override void OnCreateMainForm()
         {
-            MainForm = (System.Windows.Forms.Form)App.My.MyProject.Forms.License;
+            MainForm = App.My.MyProject.Forms.License;
         }
     }
 }
