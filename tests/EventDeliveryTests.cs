@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    // One job per events interface: a client attaches a handler through the interface's provider,
+    // For each events interface, a client attaches a handler through the interface's provider,
     // the engine raises the event, and the handler's answer comes back.
     public class EventDeliveryTests
     {
